@@ -988,6 +988,31 @@ namespace AlriRix
             }
         }
 
+        private void alriRixOutlookAppEvents_NewInspector(object sender, object inspector)
+        {
+            alriRixOutlookAppEvents_InspectorActivate(sender, inspector);
+        }
+
+        private void alriRixOutlookAppEvents_InspectorActivate(object sender, object inspector)
+        {
+            try
+            {
+                Outlook.Inspector mailInspector = inspector as Outlook.Inspector;
+                Outlook.MailItem mail = mailInspector?.CurrentItem as Outlook.MailItem;
+                if (mail != null && mail.Sent != true)
+                {
+                    SwitchEmail(mail);
+                }
+                sender = null;
+                inspector = null;
+                mail = null;
+            }
+            catch (Exception fault)
+            {
+                eventLogger.fnLog("Error Loading New Email:\n" + fault.Message, TaldeDex.KEventLogger.ERROR, false, fault);
+            }
+        }
+
         #region Menu Buttons
 
         #region Options

@@ -139,6 +139,7 @@ namespace TaldeDex
                         m_oStreamWriter.Write(strMessage);
 
                         m_oStreamWriter.WriteLine("   ");
+                        if (bLogEvent) LogEvent(strMessage, nSeverity);
 
                         oFileInfo = new FileInfo(m_strLogFilePath);
                         // The size is checked after the write, so a file may exceed the limit by
