@@ -190,7 +190,7 @@ namespace OutlookHost
                             : "unknown command '" + words[0] + "'; commands: " + Commands);
                 }
             }
-            catch (ArgumentException fault)
+            catch (Exception fault)
             {
                 Output.WriteLine("error: " + fault.Message);
             }
@@ -356,6 +356,11 @@ namespace OutlookHost
             }
             if (!Input.TryTake(out string line))
             {
+                // No more input will come: the user has left, and the dialog is closed.
+                if (Input.IsCompleted)
+                {
+                    dialog.Close();
+                }
                 return;
             }
             if (Echo)
