@@ -94,7 +94,7 @@ namespace AddinExpress.MSO
         }
 
         private static string ProgId(Type t) =>
-            ((ProgIdAttribute)Attribute.GetCustomAttribute(t, typeof(ProgIdAttribute)))?.Value ?? t.FullName;
+            ((ProgIdAttribute)Attribute.GetCustomAttribute(t, typeof(ProgIdAttribute))).Value;
     }
 
     public class ADXOutlookAppEvents : Component
