@@ -664,11 +664,11 @@ namespace AlriRix
                 else if (isExchangeDistributionList)
                 {
                     // A distribution list counts as outside as soon as any member does, checked
-                    // recursively through nested lists. The list's own SMTP address is then
-                    // compared as well.
+                    // recursively through nested lists. An Exchange list's own SMTP address is then
+                    // compared as well; an Outlook contact group has no Exchange list, only members.
                     Outlook.ExchangeDistributionList exDistributionList = addressEntry.GetExchangeDistributionList();
-                    emailAddress = exDistributionList.PrimarySmtpAddress;
-                    foreach (Outlook.AddressEntry i in exDistributionList.GetExchangeDistributionListMembers())
+                    emailAddress = exDistributionList != null ? exDistributionList.PrimarySmtpAddress : null;
+                    foreach (Outlook.AddressEntry i in exDistributionList != null ? exDistributionList.GetExchangeDistributionListMembers() : addressEntry.Members)
                     {
                         outOfOrg = CheckAddressEntryOutOfOrg(i, userAddress);
                         if (outOfOrg)
@@ -1139,10 +1139,11 @@ namespace AlriRix
                         {
                             EncryptPrompt encryptPrompt = new EncryptPrompt();
                             encryptPrompt.SetDefaultEncryptionMethodLabel(DefaultSecurityLevel.ToString());
-                            encryptPrompt.ShowDialog();
+                            DialogResult promptResult = encryptPrompt.ShowDialog();
+                            encryptPrompt.Dispose();
                             // Yes sends with the default level, No sends unprotected, and any
                             // other result (closing the dialog, for example) cancels the send.
-                            switch (encryptPrompt.DialogResult)
+                            switch (promptResult)
                             {
                                 case DialogResult.Yes:
                                     runAsDefault = true;
@@ -1722,6 +1723,7 @@ namespace AlriRix
             {
                 AboutMenu aboutForm = new AboutMenu();
                 aboutForm.ShowDialog();
+                aboutForm.Dispose();
                 sender = null;
                 control = null;
             }

@@ -23,10 +23,10 @@ namespace TaldeDex
 
         public static object m_toLock = new object();
         /// <summary>
-        /// Static, so every instance shares one backup count. It tracks the highest backup number
-        /// written so far.
+        /// Kept by each instance, for its own file and backup count. It tracks the highest backup
+        /// number written so far.
         /// </summary>
-        private static int m_tnBackUpCounter = 0;
+        private int m_tnBackUpCounter = 0;
         private string m_strServiceURL = "https://gwp.service.example/gwpservice.asmx";
         private bool m_bEnableLogging = true;
 
@@ -137,6 +137,7 @@ namespace TaldeDex
 
                         m_oStreamWriter.Write(strSeverity + "  ");
                         m_oStreamWriter.Write(strMessage);
+                        if (objExcp != null) m_oStreamWriter.Write(Environment.NewLine + objExcp.ToString());
 
                         m_oStreamWriter.WriteLine("   ");
                         if (bLogEvent) LogEvent(strMessage, nSeverity);

@@ -111,8 +111,13 @@ namespace Microsoft.Office.Interop.Outlook
         /// <summary>Null for every entry that is not an Exchange user, as in Outlook.</summary>
         public ExchangeUser GetExchangeUser() => IsExchangeUser ? new ExchangeUser(smtpAddress) : null;
 
+        /// <summary>Null for an Outlook contact group, as in Outlook: only Exchange lists have one.</summary>
         public ExchangeDistributionList GetExchangeDistributionList() =>
-            IsDistributionList ? new ExchangeDistributionList(smtpAddress, members) : null;
+            AddressEntryUserType == OlAddressEntryUserType.olExchangeDistributionListAddressEntry
+                ? new ExchangeDistributionList(smtpAddress, members) : null;
+
+        /// <summary>The members of a distribution list of either kind; null for other entries.</summary>
+        public List<AddressEntry> Members => IsDistributionList ? new List<AddressEntry>(members) : null;
     }
 
     public class ExchangeUser

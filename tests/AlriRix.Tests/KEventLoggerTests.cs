@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using TaldeDex;
 using Xunit;
@@ -34,11 +33,11 @@ namespace AlriRix.Tests
         [Fact]
         public void FullLogRotatesIntoNumberedBackupsThenShiftsThem()
         {
-            // The backup count is shared by every logger in the process.
-            typeof(KEventLogger).GetField("m_tnBackUpCounter", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, 0);
             string path = Path.Combine(OutlookSession.NewFolder(), "rotating.log");
             KEventLogger logger = new KEventLogger(path) { FileSizeInKb = 1, NoOfBackups = 2 };
             string filler = new string('x', 1024);
+            // Another logger's rotation does not move this one's numbering.
+            new KEventLogger(Path.Combine(OutlookSession.NewFolder(), "other.log")) { FileSizeInKb = 1, NoOfBackups = 3 }.fnLog(filler, KEventLogger.INFORMATION);
 
             logger.fnLog("first " + filler, KEventLogger.INFORMATION);
             Assert.Contains("first", File.ReadAllText(path + "Backup1.txt"));

@@ -87,6 +87,7 @@ namespace AlriRix.Tests
         [InlineData("other:bob@other.example", true)] // another kind falls back to Address
         [InlineData("dl:outer@corp.example", true)] // one outside member of a nested list
         [InlineData("group:team@corp.example", false)]
+        [InlineData("group:partners@corp.example", true)] // a contact group has members but no Exchange list
         public void RecipientsAreCheckedAgainstTheSendersDomain(string recipient, bool prompts)
         {
             OutlookSession outlook = new OutlookSession();
@@ -95,6 +96,7 @@ namespace AlriRix.Tests
                 "list inner@corp.example smtp:carol@corp.example smtp:dave@other.example",
                 "list outer@corp.example exchange:erin@corp.example dl:inner@corp.example",
                 "list team@corp.example smtp:carol@corp.example contact:frank@corp.example",
+                "list partners@corp.example smtp:carol@corp.example contact:gina@other.example",
                 "new", "to " + recipient, "send", "close");
 
             Assert.Equal(prompts, shown.Contains("dialog:"));
