@@ -95,16 +95,14 @@ namespace Microsoft.Office.Interop.Outlook
             AddressEntryUserType == OlAddressEntryUserType.olExchangeUserAddressEntry
             || AddressEntryUserType == OlAddressEntryUserType.olExchangeRemoteUserAddressEntry;
 
-        private bool IsDistributionList =>
-            AddressEntryUserType == OlAddressEntryUserType.olExchangeDistributionListAddressEntry
-            || AddressEntryUserType == OlAddressEntryUserType.olOutlookDistributionListAddressEntry;
+        private bool IsExchangeList => AddressEntryUserType == OlAddressEntryUserType.olExchangeDistributionListAddressEntry;
 
         /// <summary>
         /// Exchange entries are addressed by their X.500 name, which has no '@'; their SMTP address comes
         /// from GetExchangeUser() or GetExchangeDistributionList().
         /// </summary>
         public string Address =>
-            IsExchangeUser || AddressEntryUserType == OlAddressEntryUserType.olExchangeDistributionListAddressEntry
+            IsExchangeUser || IsExchangeList
                 ? "/o=Organization/ou=Exchange Administrative Group/cn=Recipients/cn=" + smtpAddress.Split('@')[0]
                 : smtpAddress;
 
@@ -113,11 +111,10 @@ namespace Microsoft.Office.Interop.Outlook
 
         /// <summary>Null for an Outlook contact group, as in Outlook: only Exchange lists have one.</summary>
         public ExchangeDistributionList GetExchangeDistributionList() =>
-            AddressEntryUserType == OlAddressEntryUserType.olExchangeDistributionListAddressEntry
-                ? new ExchangeDistributionList(smtpAddress, members) : null;
+            IsExchangeList ? new ExchangeDistributionList(smtpAddress, members) : null;
 
-        /// <summary>The members of a distribution list of either kind; null for other entries.</summary>
-        public List<AddressEntry> Members => IsDistributionList ? new List<AddressEntry>(members) : null;
+        /// <summary>The members of a distribution list of either kind (none for other entries).</summary>
+        public List<AddressEntry> Members => new List<AddressEntry>(members);
     }
 
     public class ExchangeUser
