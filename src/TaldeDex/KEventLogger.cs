@@ -198,9 +198,13 @@ namespace TaldeDex
         {
             try
             {
-                // Once all backup slots are used, the files are shifted instead of numbered
-                // further.
-                if (m_tnBackUpCounter == m_nNoOfBackups)
+                // With no backups requested the full log is only deleted. Once all backup slots
+                // are used, the files are shifted instead of numbered further.
+                if (m_nNoOfBackups == 0)
+                {
+                    oFileInfo.Delete();
+                }
+                else if (m_tnBackUpCounter == m_nNoOfBackups)
                 {
                     fnReArrangeBackUpfiles(oFileInfo);
                 }
