@@ -995,22 +995,8 @@ namespace AlriRix
 
         private void alriRixOutlookAppEvents_InspectorActivate(object sender, object inspector)
         {
-            try
-            {
-                Outlook.Inspector mailInspector = inspector as Outlook.Inspector;
-                Outlook.MailItem mail = mailInspector?.CurrentItem as Outlook.MailItem;
-                if (mail != null && mail.Sent != true)
-                {
-                    SwitchEmail(mail);
-                }
-                sender = null;
-                inspector = null;
-                mail = null;
-            }
-            catch (Exception fault)
-            {
-                eventLogger.fnLog("Error Loading New Email:\n" + fault.Message, TaldeDex.KEventLogger.ERROR, false, fault);
-            }
+            // The inspector's unsent mail is switched to, as an inline response's is.
+            alriRixOutlookAppEvents_ExplorerInlineResponse(sender, (inspector as Outlook.Inspector)?.CurrentItem);
         }
 
         #region Menu Buttons
