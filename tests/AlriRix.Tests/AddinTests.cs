@@ -9,7 +9,7 @@ using Xunit;
 
 namespace AlriRix.Tests
 {
-    /// <summary>Loading, registration, About and Quit (J1, J2, J10, J11).</summary>
+    /// <summary>Loading, registration, About and Quit.</summary>
     public class AddinTests
     {
         [Fact]

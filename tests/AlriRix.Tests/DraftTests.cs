@@ -6,7 +6,7 @@ using Outlook = Microsoft.Office.Interop.Outlook;
 
 namespace AlriRix.Tests
 {
-    /// <summary>The draft's level and portal options on the compose and inline ribbons, following each draft (J3, J4, J5).</summary>
+    /// <summary>The draft's level and portal options on the compose and inline ribbons, following each draft.</summary>
     public class DraftTests
     {
         private static readonly string[] Levels = { "Not Secure", "Encrypt via TLS", "Encrypt via Secure Portal (NRR)", "Encrypt via Secure Portal (RR)" };

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace AlriRix.Tests
 {
-    /// <summary>The TaldeDex log: its lines, its rotation and the event log (J12).</summary>
+    /// <summary>The TaldeDex log: its lines, its rotation and the event log.</summary>
     public class KEventLoggerTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace AlriRix.Tests
 {
-    /// <summary>The preferences on the main-window ribbon and the profile they are saved to (J8, J9).</summary>
+    /// <summary>The preferences on the main-window ribbon and the profile they are saved to.</summary>
     public class PreferencesTests
     {
         private static readonly string[] Defaults =

@@ -3,7 +3,7 @@ using Xunit;
 namespace AlriRix.Tests
 {
     /// <summary>
-    /// The encryption headers and the prompt before unprotected mail leaves the organisation (J6, J7). A
+    /// The encryption headers and the prompt before unprotected mail leaves the organisation. A
     /// trailing "close" answers a prompt that should not have opened, so such a test fails instead of hanging.
     /// </summary>
     public class SendingTests
