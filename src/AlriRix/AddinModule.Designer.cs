@@ -561,7 +561,7 @@ namespace AlriRix
             // alriRixOutlookAppEvents
             // 
             this.alriRixOutlookAppEvents.HandleEvents = ((AddinExpress.MSO.ADXOutlookAppEvents.HandledOutlookEvents)(resources.GetObject("alriRixOutlookAppEvents.HandleEvents")));
-            this.alriRixOutlookAppEvents.ItemSend += new AddinExpress.MSO.ADXOlItemSend_EventHandler(this.alriRixEmailCatcherOutlookAppEvents_ItemSend);
+            this.alriRixOutlookAppEvents.ItemSend += new AddinExpress.MSO.ADXOlItemSend_EventHandler(this.alriRixOutlookAppEvents_ItemSend);
             this.alriRixOutlookAppEvents.Quit += new System.EventHandler(this.alriRixOutlookAppEvents_Quit);
             this.alriRixOutlookAppEvents.NewInspector += new AddinExpress.MSO.ADXOlInspector_EventHandler(this.alriRixOutlookAppEvents_NewInspector);
             this.alriRixOutlookAppEvents.InspectorActivate += new AddinExpress.MSO.ADXOlInspector_EventHandler(this.alriRixOutlookAppEvents_InspectorActivate);

@@ -1059,7 +1059,7 @@ namespace AlriRix
             }
         }
 
-        private void alriRixEmailCatcherOutlookAppEvents_ItemSend(object sender, ADXOlItemSendEventArgs e)
+        private void alriRixOutlookAppEvents_ItemSend(object sender, ADXOlItemSendEventArgs e)
         {
             try
             {
