@@ -2028,7 +2028,7 @@ namespace AlriRix
             {
                 if (pressed)
                 {
-                    DefaultExpirationPeriod = 60;
+                    DefaultExpirationPeriod = ExpirationPeriodDefaultValue;
                 }
                 else
                 {
