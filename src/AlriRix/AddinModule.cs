@@ -839,9 +839,7 @@ namespace AlriRix
             try
             {
                 // The key is the text of the stored GUID. It is null if the property is missing.
-                string temp = string.Format("{0}", mail.UserProperties.Find("AlriRix").Value);
-                mail = null;
-                return (temp);
+                return string.Format("{0}", mail.UserProperties.Find("AlriRix").Value);
             }
             catch (Exception fault)
             {
@@ -1242,9 +1240,7 @@ namespace AlriRix
             try
             {
                 // The saved name must match a SecurityLevel member. Otherwise the catch sets TLS.
-                object result = Enum.Parse(typeof(SecurityLevel), GetUserProfileValue("DefaultSecurityLevel"));
-                DefaultSecurityLevel = (SecurityLevel)result;
-                result = null;
+                DefaultSecurityLevel = (SecurityLevel)Enum.Parse(typeof(SecurityLevel), GetUserProfileValue("DefaultSecurityLevel"));
             }
             catch (Exception fault)
             {
