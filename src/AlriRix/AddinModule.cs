@@ -2768,6 +2768,7 @@ namespace AlriRix
             }
         }
         #endregion
+
+        #endregion
     }
-    #endregion
 }
