@@ -66,10 +66,9 @@ namespace TaldeDex
                 // Error, Warning and Information entry types.
                 oEventLog.WriteEntry(strEventText, (EventLogEntryType)nLevel);
             }
-            catch (Exception oException)
+            catch (Exception)
             {
                 nSuccess = -1;
-                string strMessage = oException.Message;
             }
             // Returns 1 on success and -1 on any failure. Exceptions are not passed to the caller.
             return nSuccess;
@@ -85,10 +84,9 @@ namespace TaldeDex
                 strEventText = "Quatefen : " + strEventText;
                 oEventLog.WriteEntry(strEventText, (EventLogEntryType)nLevel);
             }
-            catch (Exception oException)
+            catch (Exception)
             {
                 nSuccess = -1;
-                string strMessage = oException.Message;
             }
             return nSuccess;
         }
@@ -101,7 +99,7 @@ namespace TaldeDex
         /// </param>
         public void fnLog(string strMessage, int nSeverity, bool bLogEvent = false, Exception objExcp = null)
         {
-            FileInfo oFileInfo = null; ;
+            FileInfo oFileInfo = null;
             string strSeverity = "Info";
             try
             {
